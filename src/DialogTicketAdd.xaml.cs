@@ -1,0 +1,29 @@
+using SelraDor.ReportSystem.Core;
+using System.Globalization;
+using System.Threading;
+using System.Windows;
+using System.Windows.Controls;
+using MaterialDesignThemes.Wpf;
+
+namespace SelraDor.ReportSystem
+{
+    /// <summary>
+    /// DialogTicketAdd.xaml の相互作用ロジック
+    /// </summary>
+    public partial class DialogTicketAdd : BaseDialogUserControl
+    {
+        /// <summary>
+        /// Builds the dialog content, then forces Japanese culture on the calling thread.
+        /// </summary>
+        public DialogTicketAdd()
+        {
+            this.InitializeComponent();
+
+            // This runs after InitializeComponent, so only later formatting on this thread uses
+            // ja-JP.
+            var ci = new CultureInfo("ja-JP");
+            Thread.CurrentThread.CurrentCulture = ci;
+            Thread.CurrentThread.CurrentUICulture = ci;
+        }
+    }
+}
