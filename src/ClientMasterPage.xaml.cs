@@ -1,5 +1,6 @@
 using SelraDor.ReportSystem.Core;
 using System.Globalization;
+using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 
@@ -29,6 +30,15 @@ namespace SelraDor.ReportSystem
         {
             grdClientMaster.UnselectAll();
             grdClientMaster.UnselectAllCells();
+        }
+
+        /// <summary>
+        /// Begins editing a cell as soon as it is selected, so one click is enough to edit it.
+        /// </summary>
+        private void DataGrid_GotFocus(object sender, RoutedEventArgs e)
+        {
+            if (e.OriginalSource is DataGridCell)
+                grdClientMaster.BeginEdit(e);
         }
     }
 }

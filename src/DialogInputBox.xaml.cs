@@ -3,7 +3,6 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using SelraDor.ReportSystem.Core;
-using MaterialDesignThemes.Wpf;
 
 namespace SelraDor.ReportSystem
 {

@@ -1,7 +1,6 @@
 using System.Globalization;
 using System.Threading;
 using System.Windows;
-using MaterialDesignThemes.Wpf;
 using SelraDor.ReportSystem.Core;
 using LiveCharts;
 using LiveCharts.Wpf;

@@ -1,0 +1,9 @@
+namespace SelraDor.ReportSystem.Core
+{
+    /// <summary>
+    /// 商品マスタページのビューモデル
+    /// </summary>
+    public class ArticleMasterViewModel : BaseViewModel
+    {
+    }
+}

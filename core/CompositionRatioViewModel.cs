@@ -1,0 +1,9 @@
+namespace SelraDor.ReportSystem.Core
+{
+    /// <summary>
+    /// 構成比ページのビューモデル
+    /// </summary>
+    public class CompositionRatioViewModel : BaseViewModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SelraDor.ReportSystem.Core
+{
+    /// <summary>
+    /// フィルターのビューモデル
+    /// </summary>
+    public class FilterViewModel : BaseViewModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SelraDor.ReportSystem.Core
+{
+    /// <summary>
+    /// メインページのビューモデル
+    /// </summary>
+    public class MainViewModel : BaseViewModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SelraDor.ReportSystem.Core
+{
+    /// <summary>
+    /// レポートページのビューモデル
+    /// </summary>
+    public class ReportViewModel : BaseViewModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SelraDor.ReportSystem.Core
+{
+    /// <summary>
+    /// 売上推移ページのビューモデル
+    /// </summary>
+    public class SalesTrendViewModel : BaseViewModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SelraDor.ReportSystem.Core
+{
+    /// <summary>
+    /// シーズンマスタページのビューモデル
+    /// </summary>
+    public class SeasonMasterViewModel : BaseViewModel
+    {
+    }
+}

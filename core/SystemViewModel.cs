@@ -1,0 +1,9 @@
+namespace SelraDor.ReportSystem.Core
+{
+    /// <summary>
+    /// システムページのビューモデル
+    /// </summary>
+    public class SystemViewModel : BaseViewModel
+    {
+    }
+}

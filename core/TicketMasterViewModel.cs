@@ -1,0 +1,9 @@
+namespace SelraDor.ReportSystem.Core
+{
+    /// <summary>
+    /// チケットマスタページのビューモデル
+    /// </summary>
+    public class TicketMasterViewModel : BaseViewModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SelraDor.ReportSystem.Core
+{
+    /// <summary>
+    /// ユーザーマスタページのビューモデル
+    /// </summary>
+    public class UserMasterViewModel : BaseViewModel
+    {
+    }
+}
