@@ -12,7 +12,7 @@ namespace SelraDor.ReportSystem.Core
         /// <summary>
         /// The folder of the templates, beside the program.
         /// </summary>
-        public static readonly string TemplateDirectory = Path.Combine(AppContext.BaseDirectory, "Templates");
+        private static readonly string TemplateDirectory = Path.Combine(AppContext.BaseDirectory, "Templates");
 
         /// <summary>
         /// The folders that start-up creates.

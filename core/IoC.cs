@@ -10,7 +10,7 @@ namespace SelraDor.ReportSystem.Core
         /// <summary>
         /// The kernel that holds every bound value.
         /// </summary>
-        public static StandardKernel Kernel { get; private set; } = new StandardKernel();
+        public static StandardKernel Kernel { get; } = new StandardKernel();
 
         /// <summary>
         /// The one application view model.
