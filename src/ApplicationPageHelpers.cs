@@ -17,7 +17,7 @@ namespace SelraDor.ReportSystem
                     return new LoginPage();
 
                 case ApplicationPage.Main:
-                    return new MainPage((viewModel as MainViewModel));
+                    return new MainPage(viewModel as MainViewModel);
 
                 case ApplicationPage.Report:
                     return new ReportPage();
