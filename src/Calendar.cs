@@ -10,8 +10,7 @@ namespace SelraDor.ReportSystem
     public partial class Calendar : UserControl
     {
         /// <summary>
-        /// The class is named Calendar although the file is Calender.cs; XAML refers to it as
-        /// Calendar.
+        /// A plain control whose layout lives in Calendar.xaml.
         /// </summary>
         public Calendar()
         {
